@@ -3,7 +3,6 @@ using System.Xml;
 using System.Web;
 using System.Runtime.CompilerServices;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Manager;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.State;
 using System.Collections;

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Web;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.ControlObjectModel;
 using System.Web.UI;
 using Ramco.VW.RT.State;
 using Plf.Ramco.WebCallout.Interface;

@@ -9,7 +9,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.ConfigSectionHandler;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
 using Plf.Ramco.WebCallout.Interface;

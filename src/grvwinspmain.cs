@@ -10,8 +10,6 @@ using System.Xml;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.StructureUtil;
-using Ramco.VW.RT.EntityUtil;
 using Plf.Ramco.WebCallout.Interface;
 using WorkInspection;
 

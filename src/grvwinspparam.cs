@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using System.Xml;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.State.ILBO;
 using Plf.Ramco.WebCallout.Interface;
 using System.Xml.XPath;
 using System.Collections.Generic;
