@@ -13,7 +13,7 @@ namespace WorkInspection
 {
 	public class grvwgrobjattln : IILBO,IContext,IIlboCallOut
 	{
-		#region IContext Members
+		#region IILBO and IContext Members
 
 		public IControl GetControl(string sControlID)
 		{
@@ -300,7 +300,7 @@ namespace WorkInspection
 		}
 
 		#endregion
-		#region IILBOFactory Members
+		#region IIlboCallOut Members
 
 		public bool Constructor_Start(ref Dictionary<string, object> htContextItems)
 		{

@@ -1335,7 +1335,7 @@ namespace WorkInspection
 
         #endregion
 
-        #region "PreProess2"
+        #region "PreProcess2"
 
         public bool PreProcess2_Start(ref Dictionary<String, Object> htContextItems)
         {
@@ -2074,7 +2074,7 @@ namespace WorkInspection
         /// <summary>
         /// Called before the execution of BeginExecuteService method
         /// </summary>
-        /// <param name="cb">AsynCallback</param>
+        /// <param name="cb">AsyncCallback</param>
         /// <param name="reqState">VWRequestState</param>
         /// <returns>True if success else false</returns>
         public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
@@ -2098,7 +2098,7 @@ namespace WorkInspection
         /// <summary>
         /// Called when an exception occurs in the BeginExecuteService method execution in the awd file.
         /// </summary>
-        /// <param name="cb">AsynCallback</param>
+        /// <param name="cb">AsyncCallback</param>
         /// <param name="reqState">VWRequestState</param>
         /// <param name="ex">Exception ex</param>
         /// <returns>True if success else false</returns>

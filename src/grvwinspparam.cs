@@ -20,7 +20,7 @@ namespace WorkInspection
     {
         //------------------------------------------Event Functions------------------------------------------
 
-        #region InitializeControls
+        #region GetControl
 
         public IControl GetControl(string sControlID)
         {
@@ -1817,7 +1817,7 @@ namespace WorkInspection
 
         #endregion
 
-        #region Demo
+        #region FillMessageObject
 
         public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
         {
