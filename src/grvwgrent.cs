@@ -1651,10 +1651,10 @@ namespace WorkInspection
 	public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
 	{
 		try {
-			ISessionManager objISesssMgr;
+			ISessionManager objISessMgr;
 			IMessage objIMsg;
-			objISesssMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-			objIMsg = objISesssMgr.GetMessageObject();
+			objISessMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+			objIMsg = objISessMgr.GetMessageObject();
 			objIMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 		}
 

@@ -2422,11 +2422,11 @@ namespace WorkInspection
                 ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 // The message object is fetched again on every call rather than cached, since the
                 // class keeps no fields.
-                IMessage PFMsg = ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // Arguments go as error code, exception text and method label, followed by an
                 // empty string and the fixed "5" for every entry; a caller's label lands in the
                 // third position.
-                PFMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5"); //Msg To Err Log.
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5"); //Msg To Err Log.
             }
             catch (Exception)
             {
