@@ -2234,10 +2234,8 @@ namespace WorkInspection
 			try
 			{
 				ISessionManager ISManager;
-				System.Web.HttpContext HContext;
 
-				HContext = System.Web.HttpContext.Current;
-				ISManager = (ISessionManager)(HContext.Session["SessionManager"]);                                
+				ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 				IMessage vwMessage = ISManager.GetMessageObject();
 
 				//Calling the AddMessage method of VWMessage interface to log error messages. 

@@ -1859,11 +1859,9 @@ namespace WorkInspection
 				ISessionManager SM = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 				IMessage MessageObject = SM.GetMessageObject();
 				MessageObject.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
-				return;
 			}
 			catch (Exception)
 			{
-				return;
 			}
 		}
 
